@@ -90,7 +90,6 @@ namespace Blade_Debug
       this.comboBox_RegAdress.Items.Add((object) "16 ");
       this.comboBox_RegAdress.Items.Add((object) "17 ");
       this.comboBox_RegAdress.Items.Add((object) "18 ");
-      this.comboBox_RegAdress.Items.Add((object) "18 ");
       this.comboBox_RegAdress.Items.Add((object) "19 ");
       this.comboBox_RegAdress.Items.Add((object) "20 CLK_PLL_REAL");
       this.comboBox_RegAdress.Items.Add((object) "21 CLK_LPD_REAL");

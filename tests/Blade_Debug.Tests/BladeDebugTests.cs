@@ -157,11 +157,11 @@ namespace Blade_Debug.Tests
     }
 
     [Fact]
-    public void RegisterWrite_SendsTheChosenAddress()
+    public void RegisterWrite_SendsTheAddressOfTheChosenLabel()
     {
-      this.Select("comboBox_RegAdress", "4 Duty_Brightness");
+      this.Select("comboBox_RegAdress", "20 CLK_PLL_REAL");
       this.Find("txt_RegValue").Text = "0x0012";
-      Assert.Contains("> $C.Register.Write,4,0x0012\r\n< $P.Register.Write,0000\r\n", this.Click("btn_RegWrite"));
+      Assert.Contains("> $C.Register.Write,20,0x0012\r\n< $P.Register.Write,0000\r\n", this.Click("btn_RegWrite"));
     }
 
     [Fact]
