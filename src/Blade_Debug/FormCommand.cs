@@ -156,7 +156,7 @@ namespace Blade_Debug
       this.fm.SendCommand("$C.ShowImage," + this.comboBox_ShowIndex.SelectedItem.ToString(), 2000, "\r\n");
     }
 
-    private void btn_Reset_Click(object sender, EventArgs e)
+    private void btn_Reboot_Click(object sender, EventArgs e)
     {
       string str = this.fm.SendCommand("$C.Reboot", 2000, "\r\n");
       if (!(str == "$P.reboot,0000\r\n"))
@@ -429,7 +429,7 @@ namespace Blade_Debug
       this.btn_Reboot.TabIndex = 13;
       this.btn_Reboot.Text = "Board Reboot";
       this.btn_Reboot.UseVisualStyleBackColor = true;
-      this.btn_Reboot.Click += new EventHandler(this.btn_Reset_Click);
+      this.btn_Reboot.Click += new EventHandler(this.btn_Reboot_Click);
       this.btn_RegWrite.Font = new Font("Calibri", 12f);
       this.btn_RegWrite.Location = new Point(1406, 396);
       this.btn_RegWrite.Name = "btn_RegWrite";
