@@ -209,13 +209,13 @@ namespace Blade_Debug
       }
       else
       {
-        this.fm.SendCommand("$C.Register.Write," + (object) this.comboBox_RegAdress.SelectedIndex + "," + this.txt_RegValue.Text, 200, "\r\n");
+        this.fm.SendCommand("$C.Register.Write," + this.comboBox_RegAdress.SelectedIndex + "," + this.txt_RegValue.Text, 200, "\r\n");
       }
     }
 
     private void btn_RegRead_Click(object sender, EventArgs e)
     {
-      string str = this.fm.SendCommand("$C.Register.Read," + (object) this.comboBox_RegAdress.SelectedIndex, 200, "\r\n");
+      string str = this.fm.SendCommand("$C.Register.Read," + this.comboBox_RegAdress.SelectedIndex, 200, "\r\n");
       if (!(str != ""))
         return;
       string[] strArray = str.Split(',');
@@ -587,40 +587,40 @@ namespace Blade_Debug
       this.AutoScaleDimensions = new SizeF(12f, 24f);
       this.AutoScaleMode = AutoScaleMode.Font;
       this.ClientSize = new Size(1702, 627);
-      this.Controls.Add((Control) this.btn_Show7);
-      this.Controls.Add((Control) this.btn_InitPara);
-      this.Controls.Add((Control) this.btn_Show6);
-      this.Controls.Add((Control) this.btn_Show5);
-      this.Controls.Add((Control) this.btn_Show4);
-      this.Controls.Add((Control) this.btn_Show3);
-      this.Controls.Add((Control) this.btn_Show2);
-      this.Controls.Add((Control) this.btn_Show1);
-      this.Controls.Add((Control) this.btn_Show0);
-      this.Controls.Add((Control) this.label6);
-      this.Controls.Add((Control) this.label5);
-      this.Controls.Add((Control) this.comboBox_RegAdress);
-      this.Controls.Add((Control) this.txt_Color_B);
-      this.Controls.Add((Control) this.txt_Color_G);
-      this.Controls.Add((Control) this.label4);
-      this.Controls.Add((Control) this.label3);
-      this.Controls.Add((Control) this.label2);
-      this.Controls.Add((Control) this.txt_RegValue);
-      this.Controls.Add((Control) this.txt_BoardID);
-      this.Controls.Add((Control) this.btn_RegRead);
-      this.Controls.Add((Control) this.btn_RegWrite);
-      this.Controls.Add((Control) this.btn_Reboot);
-      this.Controls.Add((Control) this.btn_GetRefreshRate);
-      this.Controls.Add((Control) this.btn_SetID);
-      this.Controls.Add((Control) this.btn_GetID);
-      this.Controls.Add((Control) this.btn_GetVersion);
-      this.Controls.Add((Control) this.comboBox_ShowIndex);
-      this.Controls.Add((Control) this.btn_ShowImage);
-      this.Controls.Add((Control) this.txt_Color_R);
-      this.Controls.Add((Control) this.btn_SetColor);
-      this.Controls.Add((Control) this.comboBox_DisplayMode);
-      this.Controls.Add((Control) this.label1);
-      this.Controls.Add((Control) this.btn_PanelPowerOFF);
-      this.Controls.Add((Control) this.btn_PanelPowerON);
+      this.Controls.Add(this.btn_Show7);
+      this.Controls.Add(this.btn_InitPara);
+      this.Controls.Add(this.btn_Show6);
+      this.Controls.Add(this.btn_Show5);
+      this.Controls.Add(this.btn_Show4);
+      this.Controls.Add(this.btn_Show3);
+      this.Controls.Add(this.btn_Show2);
+      this.Controls.Add(this.btn_Show1);
+      this.Controls.Add(this.btn_Show0);
+      this.Controls.Add(this.label6);
+      this.Controls.Add(this.label5);
+      this.Controls.Add(this.comboBox_RegAdress);
+      this.Controls.Add(this.txt_Color_B);
+      this.Controls.Add(this.txt_Color_G);
+      this.Controls.Add(this.label4);
+      this.Controls.Add(this.label3);
+      this.Controls.Add(this.label2);
+      this.Controls.Add(this.txt_RegValue);
+      this.Controls.Add(this.txt_BoardID);
+      this.Controls.Add(this.btn_RegRead);
+      this.Controls.Add(this.btn_RegWrite);
+      this.Controls.Add(this.btn_Reboot);
+      this.Controls.Add(this.btn_GetRefreshRate);
+      this.Controls.Add(this.btn_SetID);
+      this.Controls.Add(this.btn_GetID);
+      this.Controls.Add(this.btn_GetVersion);
+      this.Controls.Add(this.comboBox_ShowIndex);
+      this.Controls.Add(this.btn_ShowImage);
+      this.Controls.Add(this.txt_Color_R);
+      this.Controls.Add(this.btn_SetColor);
+      this.Controls.Add(this.comboBox_DisplayMode);
+      this.Controls.Add(this.label1);
+      this.Controls.Add(this.btn_PanelPowerOFF);
+      this.Controls.Add(this.btn_PanelPowerON);
       this.MaximizeBox = false;
       this.Name = "FormCommand";
       this.Text = "Command Debug";
