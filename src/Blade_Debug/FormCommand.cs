@@ -67,10 +67,7 @@ namespace Blade_Debug
       this.comboBox_DisplayMode.Items.Add((object) "DSCMode");
       this.comboBox_DisplayMode.Items.Add((object) "Ext_DSCMode");
       for (int index = 0; index < 28; ++index)
-      {
-        string str = Convert.ToString(index, 16);
-        this.comboBox_ShowIndex.Items.Add((object) str);
-      }
+        this.comboBox_ShowIndex.Items.Add(Convert.ToString(index, 16));
       this.comboBox_RegAdress.Items.Add((object) "0 InitAllRegFlag");
       this.comboBox_RegAdress.Items.Add((object) "1 OnTiming_PP1V8_DelayMs");
       this.comboBox_RegAdress.Items.Add((object) "2 OnTiming_PPN6V_DelayMs");
@@ -158,11 +155,10 @@ namespace Blade_Debug
 
     private void btn_Reboot_Click(object sender, EventArgs e)
     {
-      string str = this.fm.SendCommand("$C.Reboot", 2000, "\r\n");
-      if (!(str == "$P.reboot,0000\r\n"))
+      if (this.fm.SendCommand("$C.Reboot", 2000, "\r\n") != "$P.reboot,0000\r\n")
         return;
       this.fm.DisplayLog(1, "* System rebooting....");
-      if (!(this.fm.RecvMessage(10000, "\r\n") == "$P.System ok,0000\r\n"))
+      if (this.fm.RecvMessage(10000, "\r\n") != "$P.System ok,0000\r\n")
         return;
       this.fm.DisplayLog(1, "* System reboot ok\r\n");
     }
@@ -192,7 +188,7 @@ namespace Blade_Debug
     private void btn_GetID_Click(object sender, EventArgs e)
     {
       string str = this.fm.SendCommand("$C.GetBoardID", 200, "\r\n");
-      if (!(str != ""))
+      if (str == "")
         return;
       string[] strArray = str.Split(',');
       if (strArray[1] == "0000")
@@ -216,7 +212,7 @@ namespace Blade_Debug
     private void btn_RegRead_Click(object sender, EventArgs e)
     {
       string str = this.fm.SendCommand("$C.Register.Read," + this.comboBox_RegAdress.SelectedIndex, 200, "\r\n");
-      if (!(str != ""))
+      if (str == "")
         return;
       string[] strArray = str.Split(',');
       if (strArray[1] == "0000")
@@ -271,11 +267,10 @@ namespace Blade_Debug
         return;
       this.fm.SendCommand("$C.Register.Write,0,0x55aa", 200, "\r\n");
       Thread.Sleep(20);
-      string str = this.fm.SendCommand("$C.Reboot", 2000, "\r\n");
-      if (!(str == "$P.reboot,0000\r\n"))
+      if (this.fm.SendCommand("$C.Reboot", 2000, "\r\n") != "$P.reboot,0000\r\n")
         return;
       this.fm.DisplayLog(1, "* System rebooting....");
-      if (!(this.fm.RecvMessage(10000, "\r\n") == "$P.System ok,0000\r\n"))
+      if (this.fm.RecvMessage(10000, "\r\n") != "$P.System ok,0000\r\n")
         return;
       this.fm.DisplayLog(1, "* System reboot ok\r\n");
     }
