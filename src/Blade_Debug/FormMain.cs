@@ -47,7 +47,7 @@ namespace Blade_Debug
       }
       catch (TimeoutException)
       {
-        this.DisplayLog(1, "* No reply in " + (object) timeoutMs + " ms");
+        this.DisplayLog(1, "* No reply in " + timeoutMs + " ms");
         return "";
       }
     }
@@ -59,7 +59,7 @@ namespace Blade_Debug
 
     private void FormMain_Load(object sender, EventArgs e)
     {
-      this.comboBox_Port.Items.AddRange((object[]) SerialPort.GetPortNames());
+      this.comboBox_Port.Items.AddRange(SerialPort.GetPortNames());
     }
 
     private void btn_Open_Click(object sender, EventArgs e)
@@ -86,7 +86,7 @@ namespace Blade_Debug
 
     private void btn_Command_Click(object sender, EventArgs e)
     {
-      new FormCommand().Show((IWin32Window) this);
+      new FormCommand().Show(this);
     }
 
     [DebuggerNonUserCode]
@@ -102,7 +102,7 @@ namespace Blade_Debug
     [GeneratedCode("System.Windows.Forms.Design", "4.0.0.0")]
     private void InitializeComponent()
     {
-      this.components = (IContainer) new Container();
+      this.components = new Container();
       this.serialPort = new SerialPort(this.components);
       this.label1 = new Label();
       this.comboBox_Port = new ComboBox();
@@ -151,11 +151,11 @@ namespace Blade_Debug
       this.AutoScaleDimensions = new SizeF(12f, 24f);
       this.AutoScaleMode = AutoScaleMode.Font;
       this.ClientSize = new Size(1160, 627);
-      this.Controls.Add((Control) this.txt_Log);
-      this.Controls.Add((Control) this.btn_Command);
-      this.Controls.Add((Control) this.btn_Open);
-      this.Controls.Add((Control) this.comboBox_Port);
-      this.Controls.Add((Control) this.label1);
+      this.Controls.Add(this.txt_Log);
+      this.Controls.Add(this.btn_Command);
+      this.Controls.Add(this.btn_Open);
+      this.Controls.Add(this.comboBox_Port);
+      this.Controls.Add(this.label1);
       this.Name = "FormMain";
       this.Text = "Blade Debug";
       this.Load += new EventHandler(this.FormMain_Load);

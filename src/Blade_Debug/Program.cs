@@ -10,7 +10,7 @@ namespace Blade_Debug
     {
       Application.EnableVisualStyles();
       Application.SetCompatibleTextRenderingDefault(false);
-      Application.Run((Form) new FormMain());
+      Application.Run(new FormMain());
     }
   }
 }

@@ -13,19 +13,19 @@ namespace BladeBoard
   {
     private const string Ok = "0000";
     private const string Refused = "0001";
-    private static readonly string[] Modes = new string[8] { "Panel_BistMode", "ssd2832_BistMode", "NormalMode", "fpga_CompressMode", "Source_CompressMode", "SOC_BistMode", "DSCMode", "Ext_DSCMode" };
+    private static readonly string[] Modes = new string[] { "Panel_BistMode", "ssd2832_BistMode", "NormalMode", "fpga_CompressMode", "Source_CompressMode", "SOC_BistMode", "DSCMode", "Ext_DSCMode" };
     private static readonly int[] Registers = new int[60];
     private static bool power;
     private static string mode = "NormalMode";
-    private static int[] color = new int[3] { 255, 255, 255 };
+    private static int[] color = new int[] { 255, 255, 255 };
     private static int image;
     private static string boardID;
 
     private static void Main(string[] args)
     {
       // Two streams: on a terminal, one Mono FileStream that both reads and writes sends back what it read.
-      using (StreamReader reader = new StreamReader((Stream) new FileStream(args[0], FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
-      using (StreamWriter writer = new StreamWriter((Stream) new FileStream(args[0], FileMode.Open, FileAccess.Write, FileShare.ReadWrite)))
+      using (StreamReader reader = new StreamReader(new FileStream(args[0], FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+      using (StreamWriter writer = new StreamWriter(new FileStream(args[0], FileMode.Open, FileAccess.Write, FileShare.ReadWrite)))
       {
         writer.AutoFlush = true;
         string line;
@@ -39,7 +39,7 @@ namespace BladeBoard
             writer.Write("$P.reboot,0000\r\n");
             Thread.Sleep(1000);
             if (Program.Registers[0] == 0x55aa)
-              Array.Clear((Array) Program.Registers, 0, Program.Registers.Length);
+              Array.Clear(Program.Registers, 0, Program.Registers.Length);
             Program.power = false;
             writer.Write("$P.System ok,0000\r\n");
           }
@@ -58,7 +58,7 @@ namespace BladeBoard
       switch (fields.Length == 1 ? fields[0] : fields[0] + "," + fields.Length)
       {
         case "dut.PowerON,2":
-          if (Array.IndexOf((Array) Program.Modes, fields[1]) < 0)
+          if (Array.IndexOf(Program.Modes, fields[1]) < 0)
             return Refused;
           Program.power = true;
           Program.mode = fields[1];
@@ -81,11 +81,11 @@ namespace BladeBoard
           Program.image = value;
           return Ok;
         case "Version,2":
-          if (Array.IndexOf((Array) new string[3] { "HW", "MCU", "FPGA" }, fields[1]) < 0)
+          if (Array.IndexOf(new string[] { "HW", "MCU", "FPGA" }, fields[1]) < 0)
             return Refused;
           return Ok + ",BladeBoard stand-in " + fields[1] + " 1.0";
         case "RefreshRate,2":
-          return Array.IndexOf((Array) Program.Modes, fields[1]) < 0 ? Refused : Ok + ",60";
+          return Array.IndexOf(Program.Modes, fields[1]) < 0 ? Refused : Ok + ",60";
         case "SetBoardID,2":
           Program.boardID = fields[1];
           return Ok;
@@ -112,7 +112,7 @@ namespace BladeBoard
     {
       if (text.StartsWith("0x") || text.StartsWith("0X"))
         text = text.Substring(2);
-      return int.TryParse(text, NumberStyles.AllowHexSpecifier, (IFormatProvider) CultureInfo.InvariantCulture, out value) && value <= max;
+      return int.TryParse(text, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out value) && value <= max;
     }
   }
 }

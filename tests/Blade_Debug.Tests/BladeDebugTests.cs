@@ -5,8 +5,8 @@ using Xunit;
 
 namespace Blade_Debug.Tests
 {
-  // Runs the jobs as a user does, on the board's stand-in that stubs/with-board links at /tmp/blade; one class, as
-  // Mono's Windows Forms wants one test at a time.
+  // Clicks through both windows as a user does, on the board's stand-in that stubs/with-board links at
+  // /tmp/blade; one class, as Mono's Windows Forms wants one test at a time.
   public class BladeDebugTests : IClassFixture<BladeDebugTests.Windows>
   {
     private readonly FormMain fm;
@@ -53,7 +53,7 @@ namespace Blade_Debug.Tests
 
     private void Select(string comboBox, string item)
     {
-      ((ComboBox) this.fc.Controls[comboBox]).SelectedItem = (object) item;
+      ((ComboBox) this.fc.Controls[comboBox]).SelectedItem = item;
     }
 
     [Fact]
@@ -120,7 +120,7 @@ namespace Blade_Debug.Tests
     public void ShowImage0To7_SendTheirIndex()
     {
       for (int index = 0; index < 8; ++index)
-        Assert.Contains("> $C.ShowImage,0x000" + (object) index + "\r\n< $P.ShowImage,0000\r\n", this.Click("btn_Show" + (object) index));
+        Assert.Contains("> $C.ShowImage,0x000" + index + "\r\n< $P.ShowImage,0000\r\n", this.Click("btn_Show" + index));
     }
 
     [Fact]
@@ -133,7 +133,7 @@ namespace Blade_Debug.Tests
     public void GetVersion_AsksForHWMCUAndFPGA()
     {
       string log = this.Click("btn_GetVersion");
-      foreach (string part in new string[3] { "HW", "MCU", "FPGA" })
+      foreach (string part in new string[] { "HW", "MCU", "FPGA" })
         Assert.Contains("> $C.Version," + part + "\r\n< $P.Version,0000,", log);
     }
 
